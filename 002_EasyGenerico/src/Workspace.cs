@@ -1,0 +1,115 @@
+using System;
+using System.Globalization;
+using System.IO;
+using System.Reflection;
+using System.Threading;
+namespace EasyGenerico
+{
+    class Workspace : it.dratefen.simpleworkspace.Workspace
+    {
+        public static String AppTitle = "Easy Flow Computer";
+        private const string eng = "en";
+        private const string ita = "ita";
+        private const string eng_code = "en-GB";
+        private const string ita_code = "it-IT";
+
+        /// <summary>
+        /// Only English is ever set here; in every other case the thread keeps its starting
+        /// culture, which serves as the Italian path.
+        /// </summary>
+        public static void SetCurlture()
+        {
+            // A saved workspace decides the language, and any stored value other than the English
+            // code leaves the culture unchanged.
+            if (Exists)
+            {
+                if (IsEnglish)
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = EngCulture;
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = EngCulture;
+                }
+            }
+            //If workspace file do not exists, check the default culture
+            else
+            {
+                // With no workspace file, any system language other than Italian switches the
+                // program to English.
+                if (Thread.CurrentThread.CurrentCulture.ThreeLetterISOLanguageName != ita)
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = EngCulture;
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = EngCulture;
+                }
+            }
+            it.dratefen.logger.Logger.Add(it.dratefen.logger.LogLevel.INFO, "LANGUAGE: " + System.Threading.Thread.CurrentThread.CurrentUICulture.DisplayName);
+        }
+        public static bool IsEnglish
+        {
+            get
+            {
+                // True only for an exact match with the stored code, so a missing or other value
+                // counts as not English.
+                return Read("Language") == eng_code;
+            }
+        }
+        public static void SwitchITA()
+        {
+            Store("Language", ita_code, true);
+        }
+        public static void SwitchENG()
+        {
+            Store("Language", eng_code, true);
+        }
+        /// <summary>
+        /// A new culture object is built on every access.
+        /// </summary>
+        public static CultureInfo EngCulture
+        {
+            get
+            {
+                return CultureInfo.CreateSpecificCulture(eng);
+            }
+        }
+        public static CultureInfo ItaCulture
+        {
+            get
+            {
+                return CultureInfo.CreateSpecificCulture(ita);
+            }
+        }
+        public static CultureInfo Culture
+        {
+            get
+            {
+                return System.Threading.Thread.CurrentThread.CurrentCulture;
+            }
+        }
+        public static string Documents
+        {
+            get
+            {
+                string myDocuments = Environment.GetFolderPath(Environment.SpecialFolder.Personal);
+                return myDocuments;
+            }
+        }
+        public static string AppDocuments
+        {
+            get
+            {
+                // The folder is created the first time this property is read, so callers can write
+                // to it at once.
+                string appDoc = Path.Combine(Documents, @"ExampleVendor\ZFlowComputer");
+                if (!System.IO.Directory.Exists(appDoc))
+                {
+                    System.IO.Directory.CreateDirectory(appDoc);
+                }
+                return appDoc;
+            }
+        }
+        
+        public static string AppPath()
+        {
+            return new FileInfo(Assembly.GetExecutingAssembly().Location).Directory.FullName;
+        }
+    }
+
+}
