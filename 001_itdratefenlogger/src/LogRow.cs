@@ -23,9 +23,9 @@ namespace it.dratefen.logger
 
         public override string ToString()
         {
-            // Only Error rows print the error text, stack and source; other levels show date,
+            // Only ERROR rows print the error text, stack and source; other levels show date,
             // level and message even when an exception was passed to Add.
-            if(Level == LogLevel.Error)
+            if(Level == LogLevel.ERROR)
                 return String.Format("[{0}] {2}: {1} => Error '{3}' \r\nStack:\r\n {4}\r\nSource:\r\n{5}", Date, Message, Level.ToString(), Error, Stack, Source);
             else
                 return String.Format("[{0}] {2}: {1}", Date, Message, Level.ToString());

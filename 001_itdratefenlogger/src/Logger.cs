@@ -6,10 +6,10 @@ namespace it.dratefen.logger
 {
     public enum LogLevel 
     { 
-        Info =0,
-        Error =1,
-        Warning =2,
-        Debug =3
+        INFO =0,
+        ERROR =1,
+        WARNING =2,
+        DEBUG =3
     }
 
     public class Logger

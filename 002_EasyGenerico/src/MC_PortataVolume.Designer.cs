@@ -1,4 +1,3 @@
-using Seneca.Types;
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;

@@ -426,7 +426,7 @@ namespace EasyGenerico
                 // the application documents folder.
                 packetForm.Close();
                 Logger.Add(LogLevel.ERROR, ex.Message, ex);
-                Logger.ToFile(Workspace.AppDocuments + "\\debug.log", LogFilePosition.END);
+                Logger.ToFile(Workspace.AppDocuments + "\\debug.log", LogFilePosition.Custom);
 
                 MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 MessageBox.Show(EasyGenerico.Properties.Resources.READ_KO);
@@ -611,7 +611,7 @@ namespace EasyGenerico
                 // Any failure in the write path is logged and shown, and _sent is left unchanged.
                 packetForm.Close();
                 Logger.Add(LogLevel.ERROR, ex.Message, ex);
-                Logger.ToFile(Workspace.AppDocuments + "\\debug.log", LogFilePosition.END);
+                Logger.ToFile(Workspace.AppDocuments + "\\debug.log", LogFilePosition.Custom);
 
                 MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 MessageBox.Show(EasyGenerico.Properties.Resources.WRITE_KO);
@@ -684,7 +684,7 @@ namespace EasyGenerico
 
             it.dratefen.modbus.RTUManager.Close();
             deviceStatus.setStatus(0, "");
-            EasyGenerico.controls.FormFTP ftpTest = new EasyGenerico.controls.FormFTP(ipAddres, user, psw
+            EasyGenerico.FormFTP ftpTest = new EasyGenerico.FormFTP(ipAddres, user, psw
                 , updateApp);
             ftpTest.ShowDialog();
         }

@@ -82,7 +82,7 @@ namespace EasyGenerico
         /// Unlike the overload above, a missing module or method here throws instead of returning
         /// null.
         /// </summary>
-        public static object GetModuleMethod(string ModuleName, string MethodName, object[] Parameters)
+        public static object GetModuleMethod(string ModuleName, string MethodName, params object[] Parameters)
         {
             TModule obj = _Naviagtion.FindModuleByName(ModuleName);
 

@@ -1,0 +1,10 @@
+namespace it.dratefen.simpleworkspace
+{
+    /// <summary>
+    /// The system folder the workspace file lives under.
+    /// </summary>
+    public enum WorkspaceDirectory
+    {
+        CommonAppDataFolder
+    }
+}

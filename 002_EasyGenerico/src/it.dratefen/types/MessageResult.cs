@@ -1,0 +1,9 @@
+namespace it.dratefen.types
+{
+    public enum MessageResult
+    {
+        YES,
+        NO,
+        UNOKNOWN
+    }
+}

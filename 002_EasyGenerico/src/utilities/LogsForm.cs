@@ -1,0 +1,6 @@
+using System.Windows.Forms;
+namespace EasyGenerico.utilities
+{
+    // SKELETON
+    public partial class LogsForm : Form { }
+}
