@@ -633,16 +633,16 @@ namespace EasyGenerico
         private void italianoToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Workspace.SwitchITA();
-            englishToolStripMenuItem.Checked = !Workspace.IsEnglish;
-            italianoToolStripMenuItem.Checked = Workspace.IsEnglish;
+            englishToolStripMenuItem.Checked = Workspace.IsEnglish;
+            italianoToolStripMenuItem.Checked = !Workspace.IsEnglish;
             MessageBox.Show("Riavviare l'applicativo per applicare la modifica!");
         }
 
         private void englishToolStripMenuItem_Click(object sender, EventArgs e)
         {
             Workspace.SwitchENG();
-            englishToolStripMenuItem.Checked = !Workspace.IsEnglish;
-            italianoToolStripMenuItem.Checked = Workspace.IsEnglish;
+            englishToolStripMenuItem.Checked = Workspace.IsEnglish;
+            italianoToolStripMenuItem.Checked = !Workspace.IsEnglish;
             MessageBox.Show("Restart application to apply options!");
         }
 
