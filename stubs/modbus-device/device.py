@@ -2,7 +2,7 @@
 """Keeps 65536 holding registers in memory, all 0 at start (a never-configured device) except the
 identity registers, whose addresses come from the program's register model.
 
-socat pty,raw,echo=0,link=/dev/ttyUSB0 EXEC:"/usr/bin/python3 stubs/modbus-device/device.py --mode 1"
+socat pty,raw,echo=0,link=/dev/ttyUSB0 EXEC:"/usr/bin/python3 $PWD/stubs/modbus-device/device.py --mode 1"
 """
 import argparse
 import os

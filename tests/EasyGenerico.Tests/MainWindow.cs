@@ -37,9 +37,17 @@ namespace EasyGenerico.Tests
             return (Albero)typeof(Principale).GetField("navTree", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(main);
         }
 
-        public static T Page<T>() where T : TModule
+        /// <summary>
+        /// The side list's button of a page.
+        /// </summary>
+        public static Button ButtonOf(string page)
         {
-            return (T)WindowManager.Nav.FindModuleByName(typeof(T).Name);
+            return WindowManager.Nav.Controls.Find("buttons", true)[0].Controls.OfType<Button>().Single(b => ((TModule)b.Tag).Name == page);
+        }
+
+        public static object Call(object target, string method, params object[] args)
+        {
+            return target.GetType().GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public).Invoke(target, args);
         }
 
         /// <summary>
