@@ -459,6 +459,7 @@ namespace EasyGenerico
             resources.GetString("comboBox_InizioScalaTecnicoSensoreTIN3.Items2")});
             resources.ApplyResources(this.comboBox_InizioScalaTecnicoSensoreTIN3, "comboBox_InizioScalaTecnicoSensoreTIN3");
             this.comboBox_InizioScalaTecnicoSensoreTIN3.Name = "comboBox_InizioScalaTecnicoSensoreTIN3";
+            this.comboBox_InizioScalaTecnicoSensoreTIN3.SelectedIndexChanged += new System.EventHandler(this.comboBox_InizioScalaTecnicoSensoreTIN3_SelectedIndexChanged);
             // 
             // labelInizioScalaSensoreTIN3
             // 

@@ -48,6 +48,8 @@ namespace EasyGenerico.Tests
             WindowManager.UpdateModulePropery("ConfigurazioneGenerale", "textBox_IDStrumento", "Text", "FC-0042");
             WindowManager.UpdateModulePropery("MC_UsciteDigitali", "numericUpDown_ValoreAllarmeMaxT1", "Value", 150.5m);
             WindowManager.UpdateModulePropery("MC_Display", "checkBox_DataDensity", "Checked", true);
+            WindowManager.UpdateModulePropery("MC_Temperatura", "comboBox_TipoSensoreTIN3", "SelectedIndex", 1);
+            WindowManager.UpdateModulePropery("MC_Temperatura", "numericUpDown_FineScalaSensoreTIN3", "Value", 5m);
             WindowManager.GetModuleMethod("MC_Display", "displayPage3", "SetConfig", new object[] { "False|5|6|7|8|False|False|False|False" });
             MainWindow.Tree(main).SaveToPlain(saved);
 
