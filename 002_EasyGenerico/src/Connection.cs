@@ -143,6 +143,8 @@ namespace EasyGenerico
         /// </summary>
         private void ConnectWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            // The worker thread starts in the system's culture: the status texts follow the program's.
+            Workspace.SetCurlture();
             try
             {
                 //update UI

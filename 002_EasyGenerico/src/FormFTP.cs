@@ -167,6 +167,8 @@ namespace EasyGenerico
 
         private void FtpWorker_DoWork(object sender, DoWorkEventArgs e)
         {
+            // The worker thread starts in the system's culture: the status texts follow the program's.
+            Workspace.SetCurlture();
             FtpWorker.ReportProgress(0, Properties.Resources.FTP_CONNECTION);
 
             if (_Mode == FTPMode.Download)
