@@ -78,11 +78,9 @@ def main():
     p.add_argument('--name', default='FLOW COMPUTER')
     p.add_argument('--version', default='1.0')
     p.add_argument('--mode', type=int, default=1, help='0 no program, 1 or 2')
-    p.add_argument('--address', type=int, default=1)
-    p.add_argument('--model', default=MODEL, help='the register model (registers.csv)')
     args = p.parse_args()
 
-    model = load_model(args.model)
+    model = load_model(MODEL)
     table = [0] * 65536
     put(table, model, 'DEVICE_NAME', args.name)
     put(table, model, 'DEVICE_VERSION', args.version)
@@ -104,7 +102,7 @@ def main():
         if len(frame) < 4 or crc16(frame[:-2]) != frame[-2:]:
             buf = b''   # bad CRC: no reply, as a device does
             continue
-        if frame[0] == args.address:
+        if frame[0] == 1:   # the program's device address (RTU.DEVICE_ADDRESS)
             reply = answer(table, frame)
             os.write(1, reply + crc16(reply))
 

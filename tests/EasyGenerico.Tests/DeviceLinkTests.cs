@@ -29,7 +29,7 @@ namespace EasyGenerico.Tests
             public void Update(int Percent, MessageID ID, string Message) { }
         }
 
-        static bool Probe(string port)
+        internal static bool Probe(string port)
         {
             return RTU.Probe(port, 115200, 8, Parity.None, StopBits.One, new Worker(), 1000);
         }

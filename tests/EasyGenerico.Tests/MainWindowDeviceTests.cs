@@ -1,9 +1,7 @@
 using System;
 using System.IO;
-using System.IO.Ports;
 using System.Reflection;
 using it.dratefen.modbus;
-using it.dratefen.types;
 using NUnit.Framework;
 
 namespace EasyGenerico.Tests
@@ -18,14 +16,6 @@ namespace EasyGenerico.Tests
         static readonly string DevicePort = Environment.GetEnvironmentVariable("EASY_DEVICE2_PORT") ?? "/dev/ttyUSB1";
         Principale main;
 
-        class Worker : IWorkerForm
-        {
-            public void HideForm() { }
-            public void ShowForm() { }
-            public MessageResult ShowMessage(MessageType Type, MessageID ID, string Message) { return MessageResult.UNOKNOWN; }
-            public void Update(int Percent, MessageID ID, string Message) { }
-        }
-
         [SetUp]
         public void Connect()
         {
@@ -33,7 +23,7 @@ namespace EasyGenerico.Tests
             string project = Path.GetTempFileName();
             MainWindow.Tree(main).SaveToPlain(project);
             typeof(Principale).GetField("ProjectName", BindingFlags.Instance | BindingFlags.NonPublic).SetValue(main, project);
-            Assert.IsTrue(RTU.Probe(DevicePort, 115200, 8, Parity.None, StopBits.One, new Worker(), 1000));
+            Assert.IsTrue(DeviceLinkTests.Probe(DevicePort));
         }
 
         [TearDown]
