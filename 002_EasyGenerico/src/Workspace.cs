@@ -14,19 +14,22 @@ namespace EasyGenerico
         private const string ita_code = "it-IT";
 
         /// <summary>
-        /// Only English is ever set here; in every other case the thread keeps its starting
-        /// culture, which serves as the Italian path.
+        /// Sets the thread's culture from the stored language, or from the system's on the first start.
         /// </summary>
         public static void SetCurlture()
         {
-            // A saved workspace decides the language, and any stored value other than the English
-            // code leaves the culture unchanged.
+            // A saved workspace decides the language: English for the English code, else Italian.
             if (Exists)
             {
                 if (IsEnglish)
                 {
                     System.Threading.Thread.CurrentThread.CurrentCulture = EngCulture;
                     System.Threading.Thread.CurrentThread.CurrentUICulture = EngCulture;
+                }
+                else
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = ItaCulture;
+                    System.Threading.Thread.CurrentThread.CurrentUICulture = ItaCulture;
                 }
             }
             //If workspace file do not exists, check the default culture
@@ -73,7 +76,7 @@ namespace EasyGenerico
         {
             get
             {
-                return CultureInfo.CreateSpecificCulture(ita);
+                return CultureInfo.CreateSpecificCulture(ita_code);
             }
         }
         public static CultureInfo Culture

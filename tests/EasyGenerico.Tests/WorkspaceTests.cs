@@ -32,8 +32,9 @@ namespace EasyGenerico.Tests
         {
             it.dratefen.simpleworkspace.Workspace.Configure(WorkspaceDirectory.CommonAppDataFolder, Folder, "ZFlowComputer", 100, "Workspace.xml");
             if (english) Workspace.SwitchENG(); else Workspace.SwitchITA();
-            Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
-            Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
+            CultureInfo other = CultureInfo.CreateSpecificCulture(english ? "it-IT" : "en-US");
+            Thread.CurrentThread.CurrentCulture = other;
+            Thread.CurrentThread.CurrentUICulture = other;
             it.dratefen.simpleworkspace.Workspace.Configure(WorkspaceDirectory.CommonAppDataFolder, Folder, "ZFlowComputer", 100, "Workspace.xml");
             try
             {
