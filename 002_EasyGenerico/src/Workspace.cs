@@ -49,9 +49,9 @@ namespace EasyGenerico
         {
             get
             {
-                // True only for an exact match with the stored code, so a missing or other value
-                // counts as not English.
-                return Read("Language") == eng_code;
+                // A workspace file decides by its stored code (any other value counts as not English);
+                // with none, the language that SetCurlture chose from the system decides.
+                return Exists ? Read("Language") == eng_code : Thread.CurrentThread.CurrentUICulture.TwoLetterISOLanguageName == eng;
             }
         }
         public static void SwitchITA()

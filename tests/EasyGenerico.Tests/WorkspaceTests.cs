@@ -50,6 +50,31 @@ namespace EasyGenerico.Tests
             }
         }
 
+        /// <summary>
+        /// First start (no workspace file) on an English system: the menu's check and the Display
+        /// page's variables follow the English the program runs in.
+        /// </summary>
+        [Test]
+        public void FirstStartOnAnEnglishSystemListsEnglishVariables()
+        {
+            it.dratefen.simpleworkspace.Workspace.Configure(WorkspaceDirectory.CommonAppDataFolder, Folder, "ZFlowComputer", 100, "Missing.xml");
+            Thread.CurrentThread.CurrentCulture = CultureInfo.CreateSpecificCulture("en-US");
+            try
+            {
+                using (MC_Display page = new MC_Display())
+                {
+                    Assert.IsTrue(Workspace.IsEnglish);
+                    ComboBox row = (ComboBox)page.Controls.Find("comboR1", true)[0];
+                    Assert.AreEqual("Measured flow rate", row.GetItemText(row.Items[0]));
+                }
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+                Thread.CurrentThread.CurrentUICulture = CultureInfo.InvariantCulture;
+            }
+        }
+
         [Test]
         public void LogWindowShowsEntriesAddedWhileOpen()
         {
