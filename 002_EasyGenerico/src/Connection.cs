@@ -148,7 +148,7 @@ namespace EasyGenerico
             try
             {
                 //update UI
-                labelStatus.ForeColor = Color.Orange;
+                labelStatus.Invoke((MethodInvoker)delegate { labelStatus.ForeColor = Color.Orange; });
                 ConnectWorker.ReportProgress(0, Properties.Resources.CONN_CONNECTION);
 
                 ComConfig Config = (ComConfig)e.Argument;
@@ -325,10 +325,11 @@ namespace EasyGenerico
 
         /// <summary>
         /// Percent is used as the UpdateStatus code, so values outside 0–3 change only the text.
+        /// Called on the worker thread, so the label is updated on the dialog's own thread.
         /// </summary>
         public void Update(int Percent, MessageID ID, string Message)
         {
-            UpdateStatus(Percent, Messages.IDToString(ID, Message));
+            labelStatus.Invoke((MethodInvoker)delegate { UpdateStatus(Percent, Messages.IDToString(ID, Message)); });
         }
         #endregion
 

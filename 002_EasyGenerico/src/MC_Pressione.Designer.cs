@@ -225,6 +225,11 @@ namespace EasyGenerico
             // 
             resources.ApplyResources(this.numericUpDown_FineScalaPressione, "numericUpDown_FineScalaPressione");
             this.numericUpDown_FineScalaPressione.DecimalPlaces = 4;
+            this.numericUpDown_FineScalaPressione.Maximum = new decimal(new int[] {
+            9999999,
+            0,
+            0,
+            0});
             this.numericUpDown_FineScalaPressione.Name = "numericUpDown_FineScalaPressione";
             // 
             // numericUpDown_FineScalaTecnicoPressione

@@ -128,6 +128,11 @@ namespace EasyGenerico
             0,
             0,
             0});
+            this.numericUpDown_TemperaturaMedia.Minimum = new decimal(new int[] {
+            9999999,
+            0,
+            0,
+            -2147483648});
             this.numericUpDown_TemperaturaMedia.Name = "numericUpDown_TemperaturaMedia";
             // 
             // comboBox_UnitaMisuraTemperaturaMedia

@@ -22,17 +22,17 @@ namespace EasyGenerico
 
         private void comboBox_TipoMisuraTemperatura_SelectedIndexChanged(object sender, EventArgs e)
         {
-            // Index 0 is a sensor, so the fixed-value box is hidden; the generic scale group is
-            // hidden in both branches.
+            // Index 0 is a sensor, so the fixed-value box is hidden and the sensor group on input 3
+            // is shown; a fixed temperature does the reverse.
             if (comboBox_TipoMisuraTemperatura.SelectedIndex == 0)//SENSORE RAPIDO ULTRARAPIDO
             {
                 groupBoxTemperaturaMedia.Visible = false;
-                groupBoxSensoreTempIN12_2.Visible = false;
+                groupBoxSensoreTemperaturaIN3.Visible = true;
             }
             else//TEMPERATURA FISSA
             {
                 groupBoxTemperaturaMedia.Visible = true;
-                groupBoxSensoreTempIN12_2.Visible = false;
+                groupBoxSensoreTemperaturaIN3.Visible = false;
             }
             // Re-runs the busy-input check because the temperature input claim depends on this
             // selection.
@@ -172,9 +172,9 @@ namespace EasyGenerico
                 // The busy-input check runs as soon as the sensor group is shown, so the warning
                 // matches the current input choice.
                 check_analogiche_libere();
-                labelTipoUscitaTemp2.Visible = true;
-                comboBox_TipoUscitaSensoreTemp2.Visible = true;
-                groupBoxSensoreTempIN12_2.Visible = true;
+                labelTipoUscitaTemp2.Visible = comboBox_IngressoSensoreT2.SelectedIndex != 2;
+                comboBox_TipoUscitaSensoreTemp2.Visible = comboBox_IngressoSensoreT2.SelectedIndex != 2;
+                groupBoxSensoreTempIN12_2.Visible = comboBox_IngressoSensoreT2.SelectedIndex != 2;
             }
             else//TEMPERATURA FISSA
             {

@@ -57,10 +57,9 @@ namespace EasyGenerico
 
             // Takes the first "[...]" group in the selected item's text, with brackets and spaces
             // stripped, as the unit for both engineering-range labels. An item with no bracketed
-            // group makes Matches(...)[0] throw, and so does an empty Text when nothing is
-            // selected.
-            labelInizioScala.Text = regCheckUnitaMisura.Matches(comboBox_VariabileUscitaAnalogica.Text)[0].Value.Replace("[", "").Replace("]", "").Replace(" ", "");
-            labelFineScala.Text = regCheckUnitaMisura.Matches(comboBox_VariabileUscitaAnalogica.Text)[0].Value.Replace("[", "").Replace("]", "").Replace(" ", "");
+            // group, or an empty Text when nothing is selected, leaves both labels empty.
+            labelInizioScala.Text = regCheckUnitaMisura.Match(comboBox_VariabileUscitaAnalogica.Text).Value.Replace("[", "").Replace("]", "").Replace(" ", "");
+            labelFineScala.Text = regCheckUnitaMisura.Match(comboBox_VariabileUscitaAnalogica.Text).Value.Replace("[", "").Replace("]", "").Replace(" ", "");
         }
         private void comboBox_TipoUscitaAnalogica_SelectedIndexChanged(object sender, EventArgs e)
         {

@@ -145,6 +145,7 @@ namespace EasyGenerico
         {
             btnNavSalva_Click(null, null);
             NewProject(null);
+            UpdateTitle();
         }
 
         /// <summary>
@@ -198,12 +199,15 @@ namespace EasyGenerico
         }
 
         /// <summary>
-        /// Clearing the name forces btnNavSalva_Click to open the dialog.
+        /// Clearing the name forces btnNavSalva_Click to open the dialog; a cancelled dialog keeps
+        /// the old name.
         /// </summary>
         private void salvaConNomeToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            string oldName = ProjectName;
             ProjectName = "";
             btnNavSalva_Click(null, null);
+            if (ProjectName == "") ProjectName = oldName;
         }
 
         private void nuovoToolStripMenuItem_Click(object sender, EventArgs e)
@@ -416,9 +420,8 @@ namespace EasyGenerico
                             break;
                     }
                 }
-                // This also shows when GetRegisters returns null, even though nothing was read
-                // from the device.
-                MessageBox.Show(EasyGenerico.Properties.Resources.READ_OK);
+                // Shown only when a register set was built and read from the device.
+                if (data != null) MessageBox.Show(EasyGenerico.Properties.Resources.READ_OK);
             }
             catch (Exception ex)
             {
@@ -430,6 +433,10 @@ namespace EasyGenerico
 
                 MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 MessageBox.Show(EasyGenerico.Properties.Resources.READ_KO);
+            }
+            finally
+            {
+                packetForm.Dispose();
             }
         }
 
@@ -616,6 +623,10 @@ namespace EasyGenerico
                 MessageBox.Show(ex.Message, this.Text, MessageBoxButtons.OK, MessageBoxIcon.Error);
                 MessageBox.Show(EasyGenerico.Properties.Resources.WRITE_KO);
             }
+            finally
+            {
+                packetForm.Dispose();
+            }
         }
 
         private void showLogsToolStripMenuItem_Click(object sender, EventArgs e)
@@ -687,6 +698,7 @@ namespace EasyGenerico
             EasyGenerico.FormFTP ftpTest = new EasyGenerico.FormFTP(ipAddres, user, psw
                 , updateApp);
             ftpTest.ShowDialog();
+            ftpTest.Dispose();
         }
     }
 }

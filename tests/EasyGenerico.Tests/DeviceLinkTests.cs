@@ -1,9 +1,12 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Globalization;
 using System.IO;
 using System.IO.Ports;
+using System.Reflection;
 using System.Threading;
+using System.Windows.Forms;
 using EasyGenerico.modules;
 using it.dratefen.modbus;
 using it.dratefen.types;
@@ -62,6 +65,39 @@ namespace EasyGenerico.Tests
             Assert.IsTrue(Probe(DevicePort));
             Assert.IsTrue(RTUManager.IsConnected);
             Assert.AreNotEqual("", RTU.Name);
+        }
+
+        /// <summary>
+        /// The Connection dialog on one chosen port, with the cross-thread check a debugger turns on.
+        /// </summary>
+        [Test]
+        public void ConnectionDialogConnectsOnTheChosenPort()
+        {
+            bool check = Control.CheckForIllegalCrossThreadCalls;
+            Control.CheckForIllegalCrossThreadCalls = true;
+            try
+            {
+                using (Connection dialog = new Connection())
+                {
+                    dialog.Show();
+                    ((CheckBox)dialog.Controls.Find("checkAuto", true)[0]).Checked = false;
+                    ((ComboBox)dialog.Controls.Find("Coms", true)[0]).SelectedItem = DevicePort;
+                    MainWindow.Call(dialog, "buttonConnect_Click", null, EventArgs.Empty);
+                    BackgroundWorker worker = (BackgroundWorker)typeof(Connection).GetField("ConnectWorker", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(dialog);
+                    for (int i = 0; worker.IsBusy && i < 500; i++)
+                    {
+                        Application.DoEvents();
+                        Thread.Sleep(10);
+                    }
+                    Application.DoEvents();
+                    Assert.IsTrue(dialog.IsConnected, dialog.Controls.Find("labelStatus", true)[0].Text);
+                    StringAssert.Contains(RTU.Name, dialog.Controls.Find("labelStatus", true)[0].Text);
+                }
+            }
+            finally
+            {
+                Control.CheckForIllegalCrossThreadCalls = check;
+            }
         }
 
         [Test]

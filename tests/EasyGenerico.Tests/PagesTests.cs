@@ -50,6 +50,7 @@ namespace EasyGenerico.Tests
             WindowManager.UpdateModulePropery("MC_Display", "checkBox_DataDensity", "Checked", true);
             WindowManager.UpdateModulePropery("MC_Temperatura", "comboBox_TipoSensoreTIN3", "SelectedIndex", 1);
             WindowManager.UpdateModulePropery("MC_Temperatura", "numericUpDown_FineScalaSensoreTIN3", "Value", 5m);
+            WindowManager.UpdateModulePropery("MC_Pressione", "numericUpDown_FineScalaPressione", "Value", 250m);
             WindowManager.GetModuleMethod("MC_Display", "displayPage3", "SetConfig", new object[] { "False|5|6|7|8|False|False|False|False" });
             MainWindow.Tree(main).SaveToPlain(saved);
 
@@ -61,6 +62,7 @@ namespace EasyGenerico.Tests
             Assert.AreEqual(File.ReadAllText(saved), File.ReadAllText(again));
             Assert.AreEqual("FC-0042", WindowManager.GetModuleProperty("ConfigurazioneGenerale", "textBox_IDStrumento", "Text"));
             Assert.AreEqual(150.5m, WindowManager.GetModuleProperty("MC_UsciteDigitali", "numericUpDown_ValoreAllarmeMaxT1", "Value"));
+            Assert.AreEqual(250m, WindowManager.GetModuleProperty("MC_Pressione", "numericUpDown_FineScalaPressione", "Value"));
             StringAssert.Contains("DISPLAYPAGE3=False|5|6|7|8|", File.ReadAllText(again));
         }
 
@@ -83,6 +85,44 @@ namespace EasyGenerico.Tests
                 WindowManager.UpdateModulePropery("MC_PortataVolume", "comboBox_TipoSensorePortata", "SelectedIndex", 0));
             Assert.AreEqual(5, WindowManager.GetModuleProperty("MC_PortataVolume", "comboBox_TipoSensorePortata", "SelectedIndex"));
             Assert.IsTrue((bool)WindowManager.GetModuleProperty("MC_PortataVolume", "groupPT", "Visible"));
+        }
+
+        /// <summary>
+        /// Every reference gas of the AGA8 page fills in a composition whose fractions add up to 1.
+        /// </summary>
+        [Test]
+        public void GasPresetsAddUpToOne()
+        {
+            TModule page = WindowManager.Nav.FindModuleByName("CorrVolumeAGA892DC");
+            for (int preset = 0; preset < 6; preset++)
+            {
+                WindowManager.UpdateModulePropery("CorrVolumeAGA892DC", "comboBox_TipoGas", "SelectedIndex", preset);
+                Assert.AreEqual(1m, page.Controls.OfType<NumericUpDown>().Sum(n => n.Value), "preset " + preset);
+            }
+        }
+
+        [Test]
+        public void TemperatureGroupsFollowTheChosenSensors()
+        {
+            WindowManager.Nav.setCurrent(WindowManager.Nav.FindModuleByName("MC_Temperatura"));
+            WindowManager.UpdateModulePropery("MC_Temperatura", "comboBox_TipoMisuraTemperatura2", "SelectedIndex", 0);
+            WindowManager.UpdateModulePropery("MC_Temperatura", "comboBox_IngressoSensoreT2", "SelectedIndex", 0);
+            WindowManager.UpdateModulePropery("MC_Temperatura", "comboBox_TipoMisuraTemperatura", "SelectedIndex", 0);
+            Assert.IsTrue((bool)WindowManager.GetModuleProperty("MC_Temperatura", "groupBoxSensoreTemperaturaIN3", "Visible"), "main sensor");
+            Assert.IsTrue((bool)WindowManager.GetModuleProperty("MC_Temperatura", "groupBoxSensoreTempIN12_2", "Visible"), "output 2 scale");
+            WindowManager.UpdateModulePropery("MC_Temperatura", "comboBox_TipoMisuraTemperatura", "SelectedIndex", 1);
+            Assert.IsFalse((bool)WindowManager.GetModuleProperty("MC_Temperatura", "groupBoxSensoreTemperaturaIN3", "Visible"), "fixed main temperature");
+            Assert.IsTrue((bool)WindowManager.GetModuleProperty("MC_Temperatura", "groupBoxSensoreTempIN12_2", "Visible"), "output 2 scale, fixed main temperature");
+        }
+
+        [Test]
+        public void AnalogOutputScaleTakesTheVariablesUnit()
+        {
+            WindowManager.UpdateModulePropery("MC_UscitaAnalogica", "comboBox_VariabileUscitaAnalogica", "SelectedIndex", 1);
+            Assert.AreEqual("kg/h", WindowManager.GetModuleProperty("MC_UscitaAnalogica", "labelInizioScala", "Text"));
+            WindowManager.UpdateModulePropery("MC_UscitaAnalogica", "comboBox_VariabileUscitaAnalogica", "SelectedIndex", -1);
+            WindowManager.UpdateModule("MC_UscitaAnalogica");
+            Assert.AreEqual("", WindowManager.GetModuleProperty("MC_UscitaAnalogica", "labelFineScala", "Text"));
         }
 
         [Test]

@@ -291,23 +291,29 @@ namespace EasyGenerico.controls
             
             Dictionary<string, string> Tags = new Dictionary<string, string>();
 
-            // fase di caricamento del file dei registri
-            while (!TDN.EndOfStream)
+            try
             {
-                string Line = TDN.ReadLine().Trim();
-                // Lines beginning with # or [ are comments or section headers, and blank lines are
-                // skipped; any other line must contain "=", or Substring throws.
-                if (!Line.StartsWith("#") && !Line.StartsWith("[") && Line != "")
+                // fase di caricamento del file dei registri
+                while (!TDN.EndOfStream)
                 {
-                    string Key = Line.Substring(0, Line.IndexOf("=")).Trim();
-                    string Value = Line.Substring(Line.IndexOf("=") + 1).Trim();
-                    // Keys are upper-cased, so matching ignores case, and the first value of a
-                    // repeated key is kept.
-                    if (!Tags.ContainsKey(Key.ToUpper()))
-                        Tags.Add(Key.ToUpper(), Value);
+                    string Line = TDN.ReadLine().Trim();
+                    // Lines beginning with # or [ are comments or section headers, and blank lines are
+                    // skipped; any other line must contain "=", or Substring throws.
+                    if (!Line.StartsWith("#") && !Line.StartsWith("[") && Line != "")
+                    {
+                        string Key = Line.Substring(0, Line.IndexOf("=")).Trim();
+                        string Value = Line.Substring(Line.IndexOf("=") + 1).Trim();
+                        // Keys are upper-cased, so matching ignores case, and the first value of a
+                        // repeated key is kept.
+                        if (!Tags.ContainsKey(Key.ToUpper()))
+                            Tags.Add(Key.ToUpper(), Value);
+                    }
                 }
             }
-            TDN.Close();
+            finally
+            {
+                TDN.Close();
+            }
 
             // fase di aggiunta alla lista
             Dictionary<string, string> pages = (Dictionary<string, string>)WindowManager.GetModuleMethod("MC_Display", "displayPage1", "GetRegisters", new object[] { "page1" });
@@ -397,19 +403,25 @@ namespace EasyGenerico.controls
             Dictionary<string,string> Tags = new Dictionary<string,string>();
             
 
-            // fase di caricamento del file dei registri
-            while(!TDN.EndOfStream)
+            try
             {
-                string Line = TDN.ReadLine().Trim();
-                if (!Line.StartsWith("#") && !Line.StartsWith("[") && Line != "")
+                // fase di caricamento del file dei registri
+                while(!TDN.EndOfStream)
                 {
-                    string Key = Line.Substring(0, Line.IndexOf("=")).Trim();
-                    string Value = Line.Substring(Line.IndexOf("=") + 1).Trim();
-                    if(!Tags.ContainsKey(Key.ToUpper()))
-                        Tags.Add(Key.ToUpper(), Value);
+                    string Line = TDN.ReadLine().Trim();
+                    if (!Line.StartsWith("#") && !Line.StartsWith("[") && Line != "")
+                    {
+                        string Key = Line.Substring(0, Line.IndexOf("=")).Trim();
+                        string Value = Line.Substring(Line.IndexOf("=") + 1).Trim();
+                        if(!Tags.ContainsKey(Key.ToUpper()))
+                            Tags.Add(Key.ToUpper(), Value);
+                    }
                 }
             }
-            TDN.Close();
+            finally
+            {
+                TDN.Close();
+            }
             // This reads the same key=value format as GetRegisters, with one flat key set for all
             // pages, since the [section] lines are skipped.
             LoadFromTags(Tags);

@@ -34,6 +34,7 @@ namespace EasyGenerico.controls
             {
                 setStatus(0, "");
             }
+            frm.Dispose();
         }
 
         /// <summary>
